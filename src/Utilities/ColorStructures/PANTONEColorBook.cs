@@ -16,9 +16,9 @@ namespace Seagull.PANTONE.ColorStructures
 
 			if (newPANTONEColorDataList != null)
 			{
-				foreach (var item in newPANTONEColorDataList)
+				foreach (var color in newPANTONEColorDataList)
 				{
-					item.ColorLibraryName = colorLibraryName;
+					color.ColorLibraryName = colorLibraryName;
 				}
 			}
 		}
